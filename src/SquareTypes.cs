@@ -1,0 +1,6 @@
+public enum SquareTypes
+{
+    None,
+    Block,
+    Obstacle
+}

@@ -1,0 +1,51 @@
+// A plain stand-in for the Unity engine: only what the scripts in src/ and the example use.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+
+namespace UnityEngine
+{
+    public class MonoBehaviour
+    {
+        public GameObject gameObject;
+
+        public async void Invoke(string methodName, float time)
+        {
+            await Task.Delay(TimeSpan.FromSeconds(time));
+            Send(this, methodName);
+        }
+
+        internal static void Send(MonoBehaviour target, string methodName) =>
+            ((Action)Delegate.CreateDelegate(typeof(Action), target, methodName, false, false))?.Invoke();
+    }
+
+    public class GameObject
+    {
+        private readonly List<MonoBehaviour> components = new List<MonoBehaviour>();
+
+        public T AddComponent<T>() where T : MonoBehaviour, new()
+        {
+            var component = new T { gameObject = this };
+            components.Add(component);
+            return component;
+        }
+
+        public T GetComponent<T>() => components.OfType<T>().FirstOrDefault();
+
+        public void SetActive(bool value)
+        {
+            foreach (var component in components)
+                MonoBehaviour.Send(component, value ? "OnEnable" : "OnDisable");
+        }
+    }
+
+    public class Sprite { }
+}
+
+namespace UnityEngine.UI
+{
+    public class Image : MonoBehaviour { public bool enabled = true; }
+
+    public class Text : MonoBehaviour { public bool enabled = true; }
+}
