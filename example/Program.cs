@@ -1,4 +1,3 @@
-// Plays the Unity engine's part for the scripts in src/: creates their objects, enables and disables them, fires the animation event.
 using System;
 using System.Threading;
 using UnityEngine;
@@ -12,8 +11,12 @@ panel.AddComponent<ItemsInvoke>();
 panel.AddComponent<ItemsInvoke1>();
 void Print() => Console.WriteLine($"image {(image.enabled ? "shown" : "hidden")}, label {(label.enabled ? "shown" : "hidden")}");
 panel.SetActive(true);
+Thread.Sleep(1000);
+panel.SetActive(false);
+panel.SetActive(true);
+Thread.Sleep(1000);
 Print();
-Thread.Sleep(2000);
+Thread.Sleep(1000);
 Print();
 panel.SetActive(false);
 Print();

@@ -28,6 +28,7 @@ public class ItemsInvoke : MonoBehaviour
    /// </summary>
    private void OnDisable()
    {
+      CancelInvoke();
       gameObject.GetComponent<Image>().enabled = false;
 
    }

@@ -28,6 +28,7 @@ public class ItemsInvoke1 : MonoBehaviour
    /// </summary>
    private void OnDisable()
    {
+      CancelInvoke();
       gameObject.GetComponent<Text>().enabled = false;
 
    }

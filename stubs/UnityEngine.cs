@@ -1,4 +1,4 @@
-// A plain stand-in for the Unity engine: only what the scripts in src/ and the example use.
+// A plain stand-in for the Unity engine.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -9,12 +9,17 @@ namespace UnityEngine
     public class MonoBehaviour
     {
         public GameObject gameObject;
+        public bool enabled = true;
+        private int invokes;
 
         public async void Invoke(string methodName, float time)
         {
+            var invoke = invokes;
             await Task.Delay(TimeSpan.FromSeconds(time));
-            Send(this, methodName);
+            if (invoke == invokes) Send(this, methodName);
         }
+
+        public void CancelInvoke() => invokes++;
 
         internal static void Send(MonoBehaviour target, string methodName) =>
             ((Action)Delegate.CreateDelegate(typeof(Action), target, methodName, false, false))?.Invoke();
@@ -45,7 +50,7 @@ namespace UnityEngine
 
 namespace UnityEngine.UI
 {
-    public class Image : MonoBehaviour { public bool enabled = true; }
+    public class Image : MonoBehaviour { }
 
-    public class Text : MonoBehaviour { public bool enabled = true; }
+    public class Text : MonoBehaviour { }
 }
